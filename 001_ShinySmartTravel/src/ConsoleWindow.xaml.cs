@@ -3,6 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Input;
+using Shiny.SmartTravel.Data.Local;
+using Shiny.SmartTravel.Data.Local.MyTravel;
 
 namespace Shiny.SmartTravel
 {
@@ -98,6 +100,16 @@ namespace Shiny.SmartTravel
 
         private void mFileAccount_Click(object sender, RoutedEventArgs e)
         {
+            try
+            {
+                Account account = new Account();
+                MessageBox.Show(string.Format("Name: {0}\nProvince: {1}\nCity: {2}", account.Name, account.ProvinceName, account.CityName), "Account", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+            }
+            catch (LocalDataException exception)
+            {
+                // Unlike the constructor's error, the program goes on after this one.
+                MessageBox.Show(exception.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
         }
 
         private void mFileExit_Click(object sender, RoutedEventArgs e)

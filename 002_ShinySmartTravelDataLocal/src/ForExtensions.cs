@@ -34,10 +34,8 @@ namespace Shiny.SmartTravel.Data.Local
             string file = Settings.LocalDataFolder + @"\Sights.xml";
             var doc = XDocument.Load(file);
 
-            // Filtering is on ParentSightId equal to this sight's own ParentSightId, not its Id,
-            // so the result includes every sight sharing that parent value.
             var sights = from s in doc.Element("XutourSights").Elements("Sight")
-                         where (int)s.Element("ParentSightId") == sight.ParentSightId
+                         where (int)s.Element("ParentSightId") == sight.Id
                          select new Sight
                          {
                              Id = (int)s.Element("Id"),

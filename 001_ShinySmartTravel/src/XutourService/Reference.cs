@@ -1,4 +1,268 @@
 namespace Shiny.SmartTravel.XutourService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Route", Namespace="http://wow.xutour.com/")]
+    public class Route {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Name;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getRoutesByCityIdRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getRoutesByCityId", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getRoutesByCityIdRequestBody Body;
+        
+        public getRoutesByCityIdRequest() {
+        }
+        
+        public getRoutesByCityIdRequest(Shiny.SmartTravel.XutourService.getRoutesByCityIdRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class getRoutesByCityIdRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int cityId;
+        
+        public getRoutesByCityIdRequestBody() {
+        }
+        
+        public getRoutesByCityIdRequestBody(int cityId) {
+            this.cityId = cityId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getRoutesByCityIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getRoutesByCityIdResponse", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getRoutesByCityIdResponseBody Body;
+        
+        public getRoutesByCityIdResponse() {
+        }
+        
+        public getRoutesByCityIdResponse(Shiny.SmartTravel.XutourService.getRoutesByCityIdResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class getRoutesByCityIdResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Collections.Generic.List<Shiny.SmartTravel.XutourService.Route> getRoutesByCityIdResult;
+        
+        public getRoutesByCityIdResponseBody() {
+        }
+        
+        public getRoutesByCityIdResponseBody(System.Collections.Generic.List<Shiny.SmartTravel.XutourService.Route> getRoutesByCityIdResult) {
+            this.getRoutesByCityIdResult = getRoutesByCityIdResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getRoutesByProvinceIdRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getRoutesByProvinceId", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getRoutesByProvinceIdRequestBody Body;
+        
+        public getRoutesByProvinceIdRequest() {
+        }
+        
+        public getRoutesByProvinceIdRequest(Shiny.SmartTravel.XutourService.getRoutesByProvinceIdRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class getRoutesByProvinceIdRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int provinceId;
+        
+        public getRoutesByProvinceIdRequestBody() {
+        }
+        
+        public getRoutesByProvinceIdRequestBody(int provinceId) {
+            this.provinceId = provinceId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getRoutesByProvinceIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getRoutesByProvinceIdResponse", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getRoutesByProvinceIdResponseBody Body;
+        
+        public getRoutesByProvinceIdResponse() {
+        }
+        
+        public getRoutesByProvinceIdResponse(Shiny.SmartTravel.XutourService.getRoutesByProvinceIdResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class getRoutesByProvinceIdResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Collections.Generic.List<Shiny.SmartTravel.XutourService.Route> getRoutesByProvinceIdResult;
+        
+        public getRoutesByProvinceIdResponseBody() {
+        }
+        
+        public getRoutesByProvinceIdResponseBody(System.Collections.Generic.List<Shiny.SmartTravel.XutourService.Route> getRoutesByProvinceIdResult) {
+            this.getRoutesByProvinceIdResult = getRoutesByProvinceIdResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Hotel", Namespace="http://wow.xutour.com/")]
+    public class Hotel {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Id;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Name;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getHotelsBySightIdRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getHotelsBySightId", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getHotelsBySightIdRequestBody Body;
+        
+        public getHotelsBySightIdRequest() {
+        }
+        
+        public getHotelsBySightIdRequest(Shiny.SmartTravel.XutourService.getHotelsBySightIdRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class getHotelsBySightIdRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int sightId;
+        
+        public getHotelsBySightIdRequestBody() {
+        }
+        
+        public getHotelsBySightIdRequestBody(int sightId) {
+            this.sightId = sightId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getHotelsBySightIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getHotelsBySightIdResponse", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getHotelsBySightIdResponseBody Body;
+        
+        public getHotelsBySightIdResponse() {
+        }
+        
+        public getHotelsBySightIdResponse(Shiny.SmartTravel.XutourService.getHotelsBySightIdResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class getHotelsBySightIdResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Collections.Generic.List<Shiny.SmartTravel.XutourService.Hotel> getHotelsBySightIdResult;
+        
+        public getHotelsBySightIdResponseBody() {
+        }
+        
+        public getHotelsBySightIdResponseBody(System.Collections.Generic.List<Shiny.SmartTravel.XutourService.Hotel> getHotelsBySightIdResult) {
+            this.getHotelsBySightIdResult = getHotelsBySightIdResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getHotelsByCityIdRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getHotelsByCityId", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getHotelsByCityIdRequestBody Body;
+        
+        public getHotelsByCityIdRequest() {
+        }
+        
+        public getHotelsByCityIdRequest(Shiny.SmartTravel.XutourService.getHotelsByCityIdRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class getHotelsByCityIdRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int cityId;
+        
+        public getHotelsByCityIdRequestBody() {
+        }
+        
+        public getHotelsByCityIdRequestBody(int cityId) {
+            this.cityId = cityId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getHotelsByCityIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getHotelsByCityIdResponse", Namespace="http://wow.xutour.com/", Order=0)]
+        public Shiny.SmartTravel.XutourService.getHotelsByCityIdResponseBody Body;
+        
+        public getHotelsByCityIdResponse() {
+        }
+        
+        public getHotelsByCityIdResponse(Shiny.SmartTravel.XutourService.getHotelsByCityIdResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://wow.xutour.com/")]

@@ -43,10 +43,24 @@ namespace Shiny.SmartTravel.Data.Local.MyTravel
         public string CityName { get; set; }
 
         /// <summary>
-        /// The body is empty, so calling Save writes nothing to MyTravel.xml.
+        /// Writes Name, ProvinceName and CityName back to MyTravel.xml.
         /// </summary>
         public void Save()
         {
+            try
+            {
+                string file = string.Format(@"{0}\{1}", Settings.LocalDataFolder, datafile);
+                var doc = XDocument.Load(file);
+                var account = doc.Element("SmartTravel").Element("Account");
+                account.SetElementValue("Name", this.Name);
+                account.SetElementValue("ProvinceName", this.ProvinceName);
+                account.SetElementValue("CityName", this.CityName);
+                doc.Save(file);
+            }
+            catch (Exception ex)
+            {
+                throw new LocalDataException("Account saving error!", ex);
+            }
         }
 
         public override string ToString()
