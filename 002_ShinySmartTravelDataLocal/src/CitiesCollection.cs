@@ -43,18 +43,18 @@ namespace Shiny.SmartTravel.Data.Local
 
             // A City element without ProvinceId or Id throws on the int cast; Name, Image, Intro
             // and UriName become null when absent.
-            var citities = from c in doc.Element("XutourCities").Elements("City")
-                           where (int)c.Element("ProvinceId") == provinceId
-                           select new City
-                           {
-                               Id = (int)c.Element("Id"),
-                               ProvinceId = (int)c.Element("ProvinceId"),
-                               Name = (string)c.Element("Name"),
-                               Image = (string)c.Element("Image"),
-                               Intro = (string)c.Element("Intro"),
-                               UriName = (string)c.Element("UriName")
-                           };
-            return citities;
+            var cities = from c in doc.Element("XutourCities").Elements("City")
+                         where (int)c.Element("ProvinceId") == provinceId
+                         select new City
+                         {
+                             Id = (int)c.Element("Id"),
+                             ProvinceId = (int)c.Element("ProvinceId"),
+                             Name = (string)c.Element("Name"),
+                             Image = (string)c.Element("Image"),
+                             Intro = (string)c.Element("Intro"),
+                             UriName = (string)c.Element("UriName")
+                         };
+            return cities;
         }
     }
 }

@@ -14,9 +14,8 @@ namespace Shiny.SmartTravel.Data.Local
         {
             // Only the text before the first dot is used, so a Domain of "abc.example" maps to
             // "abc.jpg"; a null Domain throws NullReferenceException here.
-            var temp = p.Domain.Split('.');
             // The returned path is not checked for existence.
-            return string.Format(@"{0}\{1}.jpg", Settings.LocalMapsFolder, temp[0]);
+            return string.Format(@"{0}\{1}.jpg", Settings.LocalMapsFolder, p.Domain.Split('.')[0]);
         }
         
         /// <summary>
