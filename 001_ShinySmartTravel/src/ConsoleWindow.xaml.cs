@@ -61,7 +61,7 @@ namespace Shiny.SmartTravel
             }
             catch (System.Exception exception)
             {
-                MessageBox.Show(string.Concat("So sorry for SmartTravel was not working correctly for you.\nSmartTravel will exit after you click the button.\n\n", exception.Message), "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show("So sorry for SmartTravel was not working correctly for you.\nSmartTravel will exit after you click the button.\n\n" + exception.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 // MessageBox.Show blocks until OK is clicked, so shutdown starts only after the
                 // user has seen the error.
                 Application.Current.Shutdown();
@@ -76,7 +76,7 @@ namespace Shiny.SmartTravel
         {
             if (e.Key == Key.Escape)
             {
-                ConsoleWindow.ConfirmShutdown();
+                ConfirmShutdown();
             }
         }
 
@@ -95,7 +95,7 @@ namespace Shiny.SmartTravel
 
         private void btnTopClose_Click(object sender, RoutedEventArgs e)
         {
-            ConsoleWindow.ConfirmShutdown();
+            ConfirmShutdown();
         }
 
         private void mFileAccount_Click(object sender, RoutedEventArgs e)
@@ -103,18 +103,18 @@ namespace Shiny.SmartTravel
             try
             {
                 Account account = new Account();
-                MessageBox.Show(string.Format("Name: {0}\nProvince: {1}\nCity: {2}", account.Name, account.ProvinceName, account.CityName), "Account", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                MessageBox.Show(string.Format("Name: {0}\nProvince: {1}\nCity: {2}", account.Name, account.ProvinceName, account.CityName), "Account", MessageBoxButton.OK, MessageBoxImage.Information);
             }
             catch (LocalDataException exception)
             {
                 // Unlike the constructor's error, the program goes on after this one.
-                MessageBox.Show(exception.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                MessageBox.Show(exception.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
 
         private void mFileExit_Click(object sender, RoutedEventArgs e)
         {
-            ConsoleWindow.ConfirmShutdown();
+            ConfirmShutdown();
         }
 
         private void mHelpContent_Click(object sender, RoutedEventArgs e)
